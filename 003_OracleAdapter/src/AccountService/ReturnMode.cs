@@ -1,0 +1,19 @@
+namespace OracleAdapter.AccountService
+{
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.34230")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://xmlns.oracle.com/adf/svc/types/")]
+    public enum ReturnMode
+    {
+        
+        /// <remarks/>
+        Full,
+        
+        /// <remarks/>
+        Key,
+        
+        /// <remarks/>
+        None,
+    }
+}
