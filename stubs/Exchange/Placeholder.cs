@@ -1,0 +1,1 @@
+namespace Microsoft.Exchange.WebServices.Data { } namespace Microsoft.Exchange.WebServices.Autodiscover { }
