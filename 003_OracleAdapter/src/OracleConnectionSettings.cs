@@ -1,9 +1,9 @@
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 using System.ComponentModel;
-using VALRABEX.Common;
-using VALRABEX.Sync.Settings;
-using VALRABEX.Sync;
+using GM.Common;
+using GM.Sync.Settings;
+using GM.Sync;
 
 namespace OracleAdapter
 {

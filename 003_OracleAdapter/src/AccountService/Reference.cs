@@ -205,18 +205,6 @@ namespace OracleAdapter.AccountService {
         public AccountServiceResponseClient() {
         }
         
-        public AccountServiceResponseClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public AccountServiceResponseClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public AccountServiceResponseClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public AccountServiceResponseClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -6,18 +6,6 @@ namespace OracleAdapter.ContactService {
         public ContactServiceClient() {
         }
         
-        public ContactServiceClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public ContactServiceClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public ContactServiceClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public ContactServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
@@ -509,18 +497,6 @@ namespace OracleAdapter.ContactService {
     public class ContactServiceResponseClient : System.ServiceModel.ClientBase<ContactServiceResponse>, ContactServiceResponse {
         
         public ContactServiceResponseClient() {
-        }
-        
-        public ContactServiceResponseClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public ContactServiceResponseClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public ContactServiceResponseClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
         }
         
         public ContactServiceResponseClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 

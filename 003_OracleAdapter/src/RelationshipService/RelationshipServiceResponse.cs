@@ -193,18 +193,6 @@ namespace OracleAdapter.RelationshipService {
         public RelationshipServiceResponseClient() {
         }
         
-        public RelationshipServiceResponseClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public RelationshipServiceResponseClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public RelationshipServiceResponseClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public RelationshipServiceResponseClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -8,5 +8,13 @@ namespace GM.Sync.Settings {
 	public class ToolContextOptions {
 		public ToolContextOptions() {
 		}
+
+		/// <summary>
+		/// Json.NET asks this for a Password property: settings written as JSON keep only the
+		/// encrypted form.
+		/// </summary>
+		public bool ShouldSerializePassword() {
+			return false;
+		}
 	}
 }

@@ -1,0 +1,7 @@
+using System;
+
+namespace GM.Sync.ClientServer {
+	public enum NotificationType {
+		AgentErrorExit
+	}
+}

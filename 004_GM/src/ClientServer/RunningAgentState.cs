@@ -1,0 +1,9 @@
+using System;
+
+namespace GM.Sync.ClientServer {
+	public enum RunningAgentState {
+		Idle,
+		Syncing,
+		UserStops
+	}
+}

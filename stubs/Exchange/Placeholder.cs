@@ -1,1 +1,0 @@
-namespace Microsoft.Exchange.WebServices.Data { } namespace Microsoft.Exchange.WebServices.Autodiscover { }
