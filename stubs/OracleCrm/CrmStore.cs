@@ -114,6 +114,7 @@ namespace OracleCrm {
 				party.Elements(name).Remove();
 			party.Add(changes);
 			party.Element(Ns(entity) + "LastUpdateDate").Value = Time(DateTime.UtcNow);
+			SortChildren(entity, party);
 			return party;
 		}
 
@@ -144,7 +145,7 @@ namespace OracleCrm {
 			if (op == "AFTER")
 				return ParseTime(actual) > ParseTime(wanted);
 			bool ignoreCase = rowUpperCase || Text(item, "upperCaseCompare") == "true";
-			return string.Equals(actual, wanted, false ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal);
+			return string.Equals(actual, wanted, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal);
 		}
 
 		static DateTimeOffset ParseTime(string text) {

@@ -51,7 +51,7 @@ namespace GM.Sync.Processor {
 		public static void GlobalInit() {
 			conversion = CrmBackendFactory.Factory.ProcessorInit(null);
 			templates = ExchangeSyncTemplatesInfo.Load(ExchangeSyncTemplatesInfo.templatesInfoPath);
-			new ExchangeAdapter(new ExchangeConnector());
+			ExchangeAdapter.RegisterRepository();
 		}
 
 		/// <summary>
@@ -78,7 +78,7 @@ namespace GM.Sync.Processor {
 						break;
 					}
 					for (int i = 0; i < PauseSeconds && !StopIterations; i++) {
-						if (monitors.Exists(m => m.Pull())) {
+						if (PulledChanges()) {
 							break;
 						}
 						Thread.Sleep(1000);
@@ -94,6 +94,26 @@ namespace GM.Sync.Processor {
 					answer.Stop();
 				}
 			}
+		}
+
+		/// <summary>
+		/// True when a watched folder changed. A monitor whose pull gave up is dropped; the
+		/// next pass watches its folder anew.
+		/// </summary>
+		static bool PulledChanges() {
+			foreach (FolderMonitor m in monitors.ToArray()) {
+				try {
+					if (m.Pull()) {
+						return true;
+					}
+				}
+				catch (Exception ex) {
+					log.Error("Monitoring of " + m.Folder.UniqueId + " stopped", ex);
+					m.StopMonitoring();
+					monitors.Remove(m);
+				}
+			}
+			return false;
 		}
 
 		/// <summary>
