@@ -51,7 +51,6 @@ namespace GM.Sync.Processor {
 		public static void GlobalInit() {
 			conversion = CrmBackendFactory.Factory.ProcessorInit(null);
 			templates = ExchangeSyncTemplatesInfo.Load(ExchangeSyncTemplatesInfo.templatesInfoPath);
-			ExchangeAdapter.RegisterRepository();
 		}
 
 		/// <summary>

@@ -36,10 +36,11 @@ namespace GM.Sync {
 		}
 
 		/// <summary>
-		/// Registers the backend's repository and loads the field rules of the shipped
-		/// templates, once.
+		/// Registers the Exchange and the backend's repository and loads the field rules of
+		/// the shipped templates, once.
 		/// </summary>
 		public ConversionInfo ProcessorInit(object options) {
+			ExchangeAdapter.RegisterRepository();
 			RegisterRepository();
 			if (conversionInfo == null) {
 				conversionInfo = ConversionInfo.FromTemplates(ExchangeSyncTemplatesInfo.Load(ExchangeSyncTemplatesInfo.templatesInfoPath));
