@@ -21,7 +21,7 @@ namespace EASync.Tests {
 		/// The sync master stand-in, run as its own process (the build output of
 		/// stubs/SyncMaster) on a free port.
 		/// </summary>
-		class Master : IDisposable {
+		internal class Master : IDisposable {
 			readonly Process process;
 			public readonly string Uri;
 
@@ -65,7 +65,7 @@ namespace EASync.Tests {
 			}
 		}
 
-		static int FreePort() {
+		internal static int FreePort() {
 			TcpListener l = new TcpListener(IPAddress.Loopback, 0);
 			l.Start();
 			int port = ((IPEndPoint)l.LocalEndpoint).Port;

@@ -15,7 +15,6 @@ namespace GM.Sync {
 		public static string BackendAssembly = "OracleAdapter";
 
 		static CrmBackendFactory factory;
-		ConversionInfo conversionInfo;
 
 		public static CrmBackendFactory Factory {
 			get {
@@ -37,15 +36,12 @@ namespace GM.Sync {
 
 		/// <summary>
 		/// Registers the Exchange and the backend's repository and loads the field rules of
-		/// the shipped templates, once.
+		/// the shipped templates.
 		/// </summary>
 		public ConversionInfo ProcessorInit(object options) {
 			ExchangeAdapter.RegisterRepository();
 			RegisterRepository();
-			if (conversionInfo == null) {
-				conversionInfo = ConversionInfo.FromTemplates(ExchangeSyncTemplatesInfo.Load(ExchangeSyncTemplatesInfo.templatesInfoPath));
-			}
-			return conversionInfo;
+			return ConversionInfo.FromTemplates(ExchangeSyncTemplatesInfo.Load(ExchangeSyncTemplatesInfo.templatesInfoPath));
 		}
 
 		public abstract void RegisterRepository();
