@@ -9,7 +9,7 @@ namespace GM.Sync.Settings {
 	/// service id, lite mode, Office 365, the port a lite run answers on, and the verbose level.
 	/// </summary>
 	public class GlobalOptions {
-		static readonly string[] knownOptions = { "/dataroot", "/serviceid", "/lite", "/port", "/templates" };
+		static readonly string[] knownOptions = { "/dataroot", "/serviceid", "/lite", "/port" };
 
 		public static GlobalOptions SharedInstance = new GlobalOptions();
 
@@ -57,9 +57,6 @@ namespace GM.Sync.Settings {
 						break;
 					case "/port":
 						int.TryParse(value, out o.Port);
-						break;
-					case "/templates":
-						o.TemplatesRoot = Path.GetFullPath(value);
 						break;
 				}
 			}
