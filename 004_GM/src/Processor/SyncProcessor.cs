@@ -65,10 +65,8 @@ namespace GM.Sync.Processor {
 			TcpListener answer = LiteHelper.AnswerOnPort(GlobalOptions.SharedInstance);
 			try {
 				while (!StopIterations) {
-					string[] dirs = Directory.GetDirectories(GlobalOptions.SharedInstance.DataRoot);
-					Array.Sort(dirs, StringComparer.Ordinal);
-					foreach (string dir in dirs) {
-						if (File.Exists(Path.Combine(dir, "sync.config")) && IterationsInit(Path.GetFileName(dir), !once, GlobalOptions.SharedInstance.VerboseLevel > 0)) {
+					foreach (string name in Configurations()) {
+						if (IterationsInit(name, !once, GlobalOptions.SharedInstance.VerboseLevel > 0)) {
 							DoPass();
 							IterationsFinish();
 						}
@@ -93,6 +91,20 @@ namespace GM.Sync.Processor {
 					answer.Stop();
 				}
 			}
+		}
+
+		/// <summary>
+		/// The names of the configurations under the data root, in order.
+		/// </summary>
+		static List<string> Configurations() {
+			List<string> names = new List<string>();
+			foreach (string dir in Directory.GetDirectories(GlobalOptions.SharedInstance.DataRoot)) {
+				if (File.Exists(Path.Combine(dir, "sync.config"))) {
+					names.Add(Path.GetFileName(dir));
+				}
+			}
+			names.Sort(StringComparer.Ordinal);
+			return names;
 		}
 
 		/// <summary>
@@ -201,8 +213,8 @@ namespace GM.Sync.Processor {
 			if (!string.IsNullOrEmpty(dataroot)) {
 				GlobalOptions.SharedInstance.DataRoot = dataroot;
 			}
-			foreach (string dir in Directory.GetDirectories(GlobalOptions.SharedInstance.DataRoot)) {
-				if (File.Exists(Path.Combine(dir, "sync.config")) && IterationsInit(Path.GetFileName(dir), false, false)) {
+			foreach (string name in Configurations()) {
+				if (IterationsInit(name, false, false)) {
 					DoItemSync(repository, module, itemId, exchangeUser, crmUser);
 					IterationsFinish();
 				}
