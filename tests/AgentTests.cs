@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using GM.Common.Model;
@@ -24,25 +23,13 @@ namespace EASync.Tests {
 		}
 
 		static int RunAgent(out string output, params string[] args) {
-			ProcessStartInfo psi = new ProcessStartInfo("dotnet") { RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
-			psi.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "EAAgent.dll"));
-			foreach (string a in args) {
-				psi.ArgumentList.Add(a);
-			}
-			using (Process p = Process.Start(psi)) {
-				System.Threading.Tasks.Task<string> err = p.StandardError.ReadToEndAsync();
-				output = p.StandardOutput.ReadToEnd() + err.Result;
-				Assert.True(p.WaitForExit(120000), "agent did not end");
-				return p.ExitCode;
-			}
+			CommandTests.Result r = CommandTests.RunProgram("EAAgent.dll", AppContext.BaseDirectory, null, args);
+			output = r.Out + r.Error;
+			return r.ExitCode;
 		}
 
 		DataItem NewExchangeContact(string surname) {
-			ExchangeAdapter exchange = SyncTests.Exchange();
-			DataItem item = new DataItem(exchange.GetInfoFor("Contacts"), null, DateTime.MinValue);
-			item["Surname"] = surname;
-			item["Email1"] = surname.ToLower() + "@example.com";
-			return exchange.SaveItem(item);
+			return SyncTests.Save(SyncTests.Exchange(), "Contacts", "Surname", surname, "Email1", surname.ToLower() + "@example.com");
 		}
 
 		static bool InCrm(string surname) {

@@ -38,7 +38,7 @@ namespace EASync.Tests {
 			Directory.Delete(root, true);
 		}
 
-		class Result {
+		internal class Result {
 			public int ExitCode;
 			public string Out;
 			public string Error;
@@ -52,8 +52,16 @@ namespace EASync.Tests {
 		}
 
 		Result RunWith(IDictionary<string, string> env, params string[] args) {
-			ProcessStartInfo start = new ProcessStartInfo("dotnet") { WorkingDirectory = data, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
-			start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "EACommand.dll"));
+			return RunProgram("EACommand.dll", data, env, args);
+		}
+
+		/// <summary>
+		/// Runs a program of the build beside the tests in the folder, with the environment
+		/// additions, until it ends.
+		/// </summary>
+		internal static Result RunProgram(string dll, string folder, IDictionary<string, string> env, params string[] args) {
+			ProcessStartInfo start = new ProcessStartInfo("dotnet") { WorkingDirectory = folder, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
+			start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, dll));
 			foreach (string a in args) {
 				start.ArgumentList.Add(a);
 			}
@@ -63,7 +71,7 @@ namespace EASync.Tests {
 			using (Process p = Process.Start(start)) {
 				var stdout = p.StandardOutput.ReadToEndAsync();
 				var stderr = p.StandardError.ReadToEndAsync();
-				Assert.True(p.WaitForExit(120000), "EACommand " + string.Join(" ", args) + " did not end");
+				Assert.True(p.WaitForExit(120000), dll + " " + string.Join(" ", args) + " did not end");
 				return new Result { ExitCode = p.ExitCode, Out = stdout.Result, Error = stderr.Result };
 			}
 		}
@@ -79,14 +87,6 @@ namespace EASync.Tests {
 
 		static SynchAdapter Crm() {
 			return CrmBackendFactory.Factory.CreateCrmAdapter(CrmStandIn.Shared.Settings(), CrmStandIn.User, true);
-		}
-
-		static DataItem Save(SynchAdapter adapter, string module, params string[] fieldValues) {
-			DataItem item = new DataItem(adapter.GetInfoFor(module), null, DateTime.MinValue);
-			for (int i = 0; i < fieldValues.Length; i += 2) {
-				item[fieldValues[i]] = fieldValues[i + 1];
-			}
-			return adapter.SaveItem(item);
 		}
 
 		static List<DataItem> Items(SynchAdapter adapter, string field, string value) {
@@ -106,7 +106,7 @@ namespace EASync.Tests {
 		public void CrmDumpWritesTheFieldsAndIdsAndItsImportUpdatesAndCreates() {
 			SynchAdapter crm = Crm();
 			string last = Unique("Dumped");
-			DataItem ada = Save(crm, "Contacts", "FirstName", "Ada", "LastName", last, "EmailAddress", "ada@example.com");
+			DataItem ada = SyncTests.Save(crm, "Contacts", "FirstName", "Ada", "LastName", last, "EmailAddress", "ada@example.com");
 
 			Result dump = Run("/c:dump", "/m:Contacts", "/fields:FirstName,LastName,LastUpdateDate", "/ids", "/file:crm.json", "/config:Cfg");
 
@@ -134,7 +134,7 @@ namespace EASync.Tests {
 		public void ExchangeDumpWritesAttachmentsBesideTheJsonAndItsImportRestoresThemWithTheCategories() {
 			string note = Path.Combine(root, "note.txt");
 			File.WriteAllText(note, "call back on Monday");
-			DataItem bob = Save(Exchange(), "Contacts", "GivenName", "Bob", "Surname", "Baker", "Categories", "Customer,VIP", "Attachments", note);
+			DataItem bob = SyncTests.Save(Exchange(), "Contacts", "GivenName", "Bob", "Surname", "Baker", "Categories", "Customer,VIP", "Attachments", note);
 			Directory.CreateDirectory(Path.Combine(data, "out"));
 
 			Result dump = Run("/c:dump", "/e", "/m:Contacts", "/folder:Contacts", "/fields:GivenName,Surname,Attachments", "/ids", "/file:out/contacts.json", "/config:Cfg");
@@ -163,9 +163,9 @@ namespace EASync.Tests {
 		[Fact]
 		public void DeleteRemovesTheExchangeItemsOfTheIdFileAndGoesOnPastAnUnknownId() {
 			ExchangeAdapter exchange = Exchange();
-			DataItem a = Save(exchange, "Contacts", "Surname", "A");
-			DataItem b = Save(exchange, "Contacts", "Surname", "B");
-			DataItem kept = Save(exchange, "Contacts", "Surname", "Kept");
+			DataItem a = SyncTests.Save(exchange, "Contacts", "Surname", "A");
+			DataItem b = SyncTests.Save(exchange, "Contacts", "Surname", "B");
+			DataItem kept = SyncTests.Save(exchange, "Contacts", "Surname", "Kept");
 			File.WriteAllText(Path.Combine(data, "UndoIds_1.txt"), a.Id + "\r\n\r\nno-such-item\r\n" + b.Id + "\r\n");
 
 			Result r = Run("/c:delete", "/e", "/u:" + Mailbox, "/folder:Contacts", "/m:Contacts", "/file:UndoIds_1.txt", "/config:Cfg");
@@ -209,7 +209,7 @@ namespace EASync.Tests {
 		[Fact]
 		public void ResyncCarriesTheItemOfAnErrorRowAndSetsTheErrorJournalAside() {
 			string last = Unique("Resynced");
-			DataItem item = Save(Exchange(), "Contacts", "GivenName", "Rita", "Surname", last, "Email1", "rita@example.com");
+			DataItem item = SyncTests.Save(Exchange(), "Contacts", "GivenName", "Rita", "Surname", last, "Email1", "rita@example.com");
 			new TabDelimitedFile(Path.Combine(data, "Cfg", "journal.errors.txt")).Write(JournalEntry.Columns, new Dictionary<string, string> {
 				{ JournalEntry.COL_TIMESTAMP, "2024-05-06 07:08:09" }, { JournalEntry.COL_ACTION, "Error" }, { JournalEntry.COL_SCOPE, Mailbox + ":" + CrmStandIn.User + ":Contacts" },
 				{ JournalEntry.COL_DIRECTION, "E2S" }, { JournalEntry.COL_FROMMOD, "Contacts" }, { JournalEntry.COL_FROMID, item.Id }, { JournalEntry.COL_TOMOD, "Contacts" },
@@ -315,8 +315,8 @@ namespace EASync.Tests {
 		[Fact]
 		public void TouchGivesEveryExchangeItemOfTheFolderANewModificationTime() {
 			ExchangeAdapter exchange = Exchange();
-			DataItem a = Save(exchange, "Contacts", "Surname", "A");
-			DataItem b = Save(exchange, "Contacts", "Surname", "B");
+			DataItem a = SyncTests.Save(exchange, "Contacts", "Surname", "A");
+			DataItem b = SyncTests.Save(exchange, "Contacts", "Surname", "B");
 			Thread.Sleep(20);
 
 			Result r = Run("/c:touch", "/e", "/m:Contacts", "/folder:Contacts", "/config:Cfg");
@@ -332,8 +332,8 @@ namespace EASync.Tests {
 		[Fact]
 		public void DeleteFoldersRemovesTheSubfoldersOfTheFolderAndKeepsItsItems() {
 			Exchange("Projects/Old/Older");
-			Save(Exchange("Projects/New"), "Contacts", "Surname", "Gone");
-			DataItem kept = Save(Exchange("Projects"), "Contacts", "Surname", "Kept");
+			SyncTests.Save(Exchange("Projects/New"), "Contacts", "Surname", "Gone");
+			DataItem kept = SyncTests.Save(Exchange("Projects"), "Contacts", "Surname", "Kept");
 
 			Result r = Run("/c:deletefolders", "/e", "/folder:Projects", "/config:Cfg");
 
@@ -348,8 +348,8 @@ namespace EASync.Tests {
 			SyncTests.MakeConfiguration(root, CrmStandIn.Shared, Path.Combine("tenant1", "Cfg"));
 			string fromCrm = Unique("FromCrm");
 			string fromExchange = Unique("FromExchange");
-			Save(Crm(), "Contacts", "FirstName", "Carl", "LastName", fromCrm, "EmailAddress", "Carl@Example.com");
-			Save(Exchange(), "Contacts", "GivenName", "Eve", "Surname", fromExchange);
+			SyncTests.Save(Crm(), "Contacts", "FirstName", "Carl", "LastName", fromCrm, "EmailAddress", "Carl@Example.com");
+			SyncTests.Save(Exchange(), "Contacts", "GivenName", "Eve", "Surname", fromExchange);
 
 			Result r = Run("/c:test", "/u:tenant1", "/config:Cfg");
 

@@ -70,7 +70,7 @@ namespace EASync.Tests {
 			return (OracleCrmAdapter)CrmBackendFactory.Factory.CreateCrmAdapter(crm.Settings(), CrmStandIn.User, true);
 		}
 
-		static DataItem Save(GM.Common.Sync.SynchAdapter adapter, string module, params string[] fieldValues) {
+		internal static DataItem Save(GM.Common.Sync.SynchAdapter adapter, string module, params string[] fieldValues) {
 			DataItem item = new DataItem(adapter.GetInfoFor(module), null, DateTime.MinValue);
 			for (int i = 0; i < fieldValues.Length; i += 2) {
 				item[fieldValues[i]] = fieldValues[i + 1];
