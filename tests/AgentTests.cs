@@ -1,6 +1,8 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using GM.Common.Model;
 using GM.Sync;
 using Newtonsoft.Json.Linq;
@@ -63,6 +65,34 @@ namespace EASync.Tests {
 
 			Assert.True(InCrm("Named" + tag));
 			Assert.False(InCrm("Other" + tag));
+		}
+
+		[Fact]
+		public void RepeatingAgentEndsOnSigtermAndUnsubscribes() {
+			string subscriptions = Path.Combine(root, "store", "subscriptions");
+			ProcessStartInfo start = new ProcessStartInfo("dotnet") { UseShellExecute = false };
+			foreach (string a in new[] { Path.Combine(AppContext.BaseDirectory, "EAAgent.dll"), "/r:" + dataRoot, "/unsubscribe" }) {
+				start.ArgumentList.Add(a);
+			}
+			using (Process agent = Process.Start(start)) {
+				try {
+					for (int i = 0; i < 120 && !(Directory.Exists(subscriptions) && Directory.GetFiles(subscriptions).Length > 0); i++) {
+						Thread.Sleep(500);
+					}
+					Assert.NotEmpty(Directory.GetFiles(subscriptions));
+
+					Process.Start("kill", "-TERM " + agent.Id).WaitForExit();
+
+					Assert.True(agent.WaitForExit(30000));
+					Assert.Equal(0, agent.ExitCode);
+					Assert.Empty(Directory.GetFiles(subscriptions));
+				}
+				finally {
+					if (!agent.HasExited) {
+						agent.Kill();
+					}
+				}
+			}
 		}
 
 		[Fact]

@@ -161,6 +161,18 @@ namespace EASync.Tests {
 		}
 
 		[Fact]
+		public void ExchangeImportGivesAnItemWithoutCategoriesTheOverrideCategoryNotThoseOfTheItemBefore() {
+			File.WriteAllText(Path.Combine(data, "exchange.json"), "{\"Items\":[{\"Surname\":\"A\",\"Categories\":\"Partner,Gold\"},{\"Surname\":\"B\"}]}");
+
+			Result import = Run("/c:import", "/e", "/m:Contacts", "/folder:Imported", "/file:exchange.json", "/override:ExchangeAssignCategory=Prospect", "/config:Cfg");
+
+			Assert.Equal(0, import.ExitCode);
+			ExchangeAdapter imported = Exchange("Imported");
+			Assert.Equal("Partner,Gold", Items(imported, "Surname", "A").Single()["Categories"]);
+			Assert.Equal("Prospect", Items(imported, "Surname", "B").Single()["Categories"]);
+		}
+
+		[Fact]
 		public void DeleteRemovesTheExchangeItemsOfTheIdFileAndGoesOnPastAnUnknownId() {
 			ExchangeAdapter exchange = Exchange();
 			DataItem a = SyncTests.Save(exchange, "Contacts", "Surname", "A");
@@ -361,6 +373,16 @@ namespace EASync.Tests {
 			Assert.Equal("carl@example.com", Items(Exchange(), "Surname", fromCrm).Single()["Email1"]);
 			Assert.Equal("Eve " + fromExchange, Items(Crm(), "LastName", fromExchange).Single()["ContactName"]);
 			Assert.True(File.Exists(Path.Combine(data, "tenant1", "Cfg", "journal.txt")));
+		}
+
+		[Fact]
+		public void TestWithoutTenantSyncsTheDataRootOnceAndEnds() {
+			Result r = Run("/c:test", "/config:Cfg");
+
+			Assert.Equal(0, r.ExitCode);
+			string log = File.ReadAllText(Path.Combine(data, "commandCfg.log"));
+			Assert.True(log.IndexOf("sync finished") > log.IndexOf("sync started"), log);
+			Assert.True(File.Exists(Path.Combine(data, "Cfg", "syncstate.json")));
 		}
 
 		[Fact]

@@ -4,6 +4,7 @@ using System.Globalization;
 using System.Threading;
 using System.Diagnostics;
 using System.Reflection;
+using System.Runtime.InteropServices;
 
 using log4net;
 
@@ -209,7 +210,11 @@ namespace EAAgent {
 					}
 				}
 				else {
-					SyncProcessor.DoIterations(dataroot, DoOnceOnly);
+					// Ctrl+C and SIGTERM end the passes, so that the folder monitors are stopped.
+					Action<PosixSignalContext> stop = ctx => { ctx.Cancel = true; SyncProcessor.StopIterations = true; };
+					using (PosixSignalRegistration sigint = PosixSignalRegistration.Create(PosixSignal.SIGINT, stop), sigterm = PosixSignalRegistration.Create(PosixSignal.SIGTERM, stop)) {
+						SyncProcessor.DoIterations(dataroot, DoOnceOnly);
+					}
 				}
 			}
 			catch(Exception ex) {

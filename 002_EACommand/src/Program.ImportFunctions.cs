@@ -33,16 +33,16 @@ namespace EACommand
         static void ImportItems()
         {
             ArrayList items = ReadItemsFromJson(adapter.GetInfoFor(moduleName), ioFileName);
+            string assignCategory = adapter.AdapterOptions["ExchangeAssignCategory"];
             foreach (DataItem item in items)
             {
                 if (isExchange)
                 {
                     // workaround: restore categories
+                    adapter.AdapterOptions["ExchangeAssignCategory"] = assignCategory;
                     if (item.ContainsKey("Categories"))
                     {
                         // The categories go through an adapter option and not through the item.
-                        // The option keeps the last value set, so an item without "Categories"
-                        // gets the categories of the item before it.
                         adapter.AdapterOptions["ExchangeAssignCategory"] = (string)item["Categories"];
                     }
                 }

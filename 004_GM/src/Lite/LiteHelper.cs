@@ -109,7 +109,7 @@ namespace GM.Sync {
 
 			GlobalOptions o = GlobalOptions.SharedInstance;
 			List<string> args = new List<string> {
-				"/dataroot:" + Path.GetDirectoryName(o.DataRoot), "/serviceId:" + serviceId, "/r:" + o.DataRoot, "/port:" + port, "/s:" + scenario
+				"/dataroot:" + Path.GetDirectoryName(o.DataRoot), "/serviceId:" + serviceId, "/r:" + o.DataRoot, "/port:" + port, "/s:" + scenario, "/lite"
 			};
 			if (serverType == "Office365") {
 				args.Add("/office365");
