@@ -105,7 +105,7 @@ namespace EASync.Tests {
 			Assert.Equal(new object[] { "Review", "Room 1", start, start.AddHours(1) }, new[] { m["Subject"], m["Location"], m["Start"], m["End"] });
 			Assert.Equal(new[] { "ann@example.com", "tom@example.com" }, ((AttendeeCollection)m["RequiredAttendees"]).Select(x => x.Address));
 			Assert.Equal(Mailbox, ((EmailAddress)m["Organizer"]).Address);
-			Assert.Equal(1, ((AttachmentCollection)m["Attachments"]).Count);
+			Assert.Single((AttachmentCollection)m["Attachments"]);
 
 			// by id
 			Assert.Equal("Tom", calendar.GetItemById("Contacts", tom.Id)["GivenName"]);
@@ -129,7 +129,7 @@ namespace EASync.Tests {
 			e.Subject += "M";
 			calendar.UpdateItem(e);
 			Assert.Equal("ReviewM", calendar.GetItemById("Calendar", meeting.Id)["Subject"]);
-			Assert.Equal(1, ((AttachmentCollection)calendar.GetItemById("Calendar", meeting.Id)["Attachments"]).Count);
+			Assert.Single((AttachmentCollection)calendar.GetItemById("Calendar", meeting.Id)["Attachments"]);
 
 			// delete: the adapter moves to Deleted Items; a hard delete of an id-only item removes it
 			contacts.DeleteItem(ann);

@@ -165,10 +165,6 @@ namespace Microsoft.Exchange.WebServices.Data {
 	public abstract class ComplexPropertyCollection<T> : ComplexProperty, IEnumerable<T> where T : class {
 		internal List<T> items = new List<T>();
 
-		public int Count {
-			get { return items.Count; }
-		}
-
 		public void Clear() {
 			items.Clear();
 		}
@@ -200,12 +196,6 @@ namespace Microsoft.Exchange.WebServices.Data {
 	}
 
 	public class EmailAddressCollection : ComplexPropertyCollection<EmailAddress> {
-		public EmailAddress Add(string smtpAddress) {
-			EmailAddress a = new EmailAddress(smtpAddress);
-			items.Add(a);
-			return a;
-		}
-
 		internal override EmailAddress ReadOne(JToken json) {
 			EmailAddress a = new EmailAddress();
 			a.Read(json);

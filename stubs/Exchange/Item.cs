@@ -104,15 +104,6 @@ namespace Microsoft.Exchange.WebServices.Data {
 		}
 
 		/// <summary>
-		/// Reads all the item's properties from the store again; unsaved changes are dropped.
-		/// </summary>
-		public void Load() {
-			MailboxStore store = MailboxStore.Open(Service);
-			data = MailboxStore.ReadItem(store.FindItemFile(Id.UniqueId));
-			complex.Clear();
-		}
-
-		/// <summary>
 		/// Creates the item in the folder.
 		/// </summary>
 		public void Save(FolderId parentFolderId) {

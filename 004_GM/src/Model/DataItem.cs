@@ -36,9 +36,5 @@ namespace GM.Common.Model {
 		public void Remove(string name) {
 			values.Remove(name);
 		}
-
-		public IEnumerable<string> Keys {
-			get { return values.Keys; }
-		}
 	}
 }

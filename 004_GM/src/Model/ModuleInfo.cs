@@ -50,10 +50,6 @@ namespace GM.Common.Model {
 			this.name = name;
 			this.fields.AddRange(fields);
 		}
-
-		public ModuleField GetField(string fieldName) {
-			return fields.Find(f => f.name == fieldName);
-		}
 	}
 
 	/// <summary>

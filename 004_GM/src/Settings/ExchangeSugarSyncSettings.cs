@@ -191,9 +191,5 @@ namespace GM.Sync.Settings {
 				Password = string.IsNullOrEmpty(value) ? "" : Crypto.DecryptStringAES(value, "<ENCRYPTION_KEY>");
 			}
 		}
-
-		public override string ToString() {
-			return Url;
-		}
 	}
 }
