@@ -21,12 +21,12 @@ namespace OracleAdapter
         public static void Register()
         {
             RepositoryInfo.Register(Repository,
-                new ModuleInfo(Repository, "Contacts",
+                new ModuleInfo("Contacts",
                     new ModuleField("FirstName", "string"), new ModuleField("LastName", "string"), new ModuleField("ContactName", "string"),
                     new ModuleField("EmailAddress", "string"), new ModuleField("WorkPhoneNumber", "string"), new ModuleField("MobileNumber", "string"),
                     new ModuleField("JobTitle", "string"), new ModuleField("AccountName", "string"), new ModuleField("Comments", "text"),
                     new ModuleField("LastContactDate", "datetime"), new ModuleField("LastUpdateDate", "datetime")),
-                new ModuleInfo(Repository, "Accounts",
+                new ModuleInfo("Accounts",
                     new ModuleField("OrganizationName", "string"), new ModuleField("EmailAddress", "string"), new ModuleField("PhoneNumber", "string"),
                     new ModuleField("URL", "string"), new ModuleField("Type", "string"), new ModuleField("Comments", "text"),
                     new ModuleField("LastUpdateDate", "datetime")));

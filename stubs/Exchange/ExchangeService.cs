@@ -19,10 +19,8 @@ namespace Microsoft.Exchange.WebServices.Data {
 	/// </summary>
 	public class ExchangeService {
 		public ExchangeService(ExchangeVersion requestedServerVersion) {
-			RequestedServerVersion = requestedServerVersion;
 		}
 
-		public ExchangeVersion RequestedServerVersion { get; private set; }
 		public Uri Url { get; set; }
 		public WebCredentials Credentials { get; set; }
 		public ImpersonatedUserId ImpersonatedUserId { get; set; }
@@ -66,11 +64,9 @@ namespace Microsoft.Exchange.WebServices.Data {
 
 	public class ImpersonatedUserId {
 		public ImpersonatedUserId(ConnectingIdType idType, string id) {
-			IdType = idType;
 			Id = id;
 		}
 
-		public ConnectingIdType IdType { get; private set; }
 		public string Id { get; private set; }
 	}
 

@@ -1,7 +1,6 @@
 // Stand-in for the EWS Managed API: the Exchange server is replaced by a mailbox store on disk.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 
 namespace Microsoft.Exchange.WebServices.Data {
 	public enum EventType {
@@ -12,14 +11,9 @@ namespace Microsoft.Exchange.WebServices.Data {
 	}
 
 	/// <summary>
-	/// A change of an item; for a move, ParentFolderId is the new folder.
+	/// A change of an item.
 	/// </summary>
 	public class ItemEvent {
-		public EventType EventType { get; internal set; }
-		public DateTime TimeStamp { get; internal set; }
-		public ItemId ItemId { get; internal set; }
-		public FolderId ParentFolderId { get; internal set; }
-		public FolderId OldParentFolderId { get; internal set; }
 	}
 
 	public class GetEventsResults {
@@ -59,13 +53,7 @@ namespace Microsoft.Exchange.WebServices.Data {
 				if (Array.IndexOf(eventTypes, type) < 0 || !(folders.Contains(f[3]) || folders.Contains(f[4]))) {
 					continue;
 				}
-				results.ItemEvents.Add(new ItemEvent {
-					EventType = type,
-					TimeStamp = DateTime.Parse(f[0], CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind).ToLocalTime(),
-					ItemId = new ItemId(f[2]),
-					ParentFolderId = new FolderId(f[3]),
-					OldParentFolderId = f[4].Length > 0 ? new FolderId(f[4]) : null
-				});
+				results.ItemEvents.Add(new ItemEvent());
 			}
 			Watermark = "" + wm;
 			return results;

@@ -32,7 +32,7 @@ namespace GM.Sync {
 
 		public static void RegisterRepository() {
 			RepositoryInfo.Register(Repository,
-				new ModuleInfo(Repository, "Contacts",
+				new ModuleInfo("Contacts",
 					new ModuleField("GivenName", "string"),
 					new ModuleField("Surname", "string"),
 					new ModuleField("CompanyName", "string"),
@@ -43,7 +43,7 @@ namespace GM.Sync {
 					new ModuleField("Body", "text"),
 					new ModuleField("Categories", "list"),
 					new ModuleField("Attachments", "binary")),
-				new ModuleInfo(Repository, "Calendar",
+				new ModuleInfo("Calendar",
 					new ModuleField("Subject", "string"),
 					new ModuleField("Location", "string"),
 					new ModuleField("Start", "datetime"),

@@ -42,11 +42,9 @@ namespace GM.Common.Model {
 	/// </summary>
 	public class ModuleInfo {
 		public string name;
-		public string repository;
 		public List<ModuleField> fields = new List<ModuleField>();
 
-		public ModuleInfo(string repository, string name, params ModuleField[] fields) {
-			this.repository = repository;
+		public ModuleInfo(string name, params ModuleField[] fields) {
 			this.name = name;
 			this.fields.AddRange(fields);
 		}
