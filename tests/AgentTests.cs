@@ -70,11 +70,7 @@ namespace EASync.Tests {
 		[Fact]
 		public void RepeatingAgentEndsOnSigtermAndUnsubscribes() {
 			string subscriptions = Path.Combine(root, "store", "subscriptions");
-			ProcessStartInfo start = new ProcessStartInfo("dotnet") { UseShellExecute = false };
-			foreach (string a in new[] { Path.Combine(AppContext.BaseDirectory, "EAAgent.dll"), "/r:" + dataRoot, "/unsubscribe" }) {
-				start.ArgumentList.Add(a);
-			}
-			using (Process agent = Process.Start(start)) {
+			using (Process agent = CommandTests.StartProgram("EAAgent.dll", AppContext.BaseDirectory, null, "/r:" + dataRoot, "/unsubscribe")) {
 				try {
 					for (int i = 0; i < 120 && !(Directory.Exists(subscriptions) && Directory.GetFiles(subscriptions).Length > 0); i++) {
 						Thread.Sleep(500);

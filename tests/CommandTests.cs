@@ -56,10 +56,10 @@ namespace EASync.Tests {
 		}
 
 		/// <summary>
-		/// Runs a program of the build beside the tests in the folder, with the environment
-		/// additions, until it ends.
+		/// Starts a program of the build beside the tests in the folder, with the environment
+		/// additions, its output read by the caller.
 		/// </summary>
-		internal static Result RunProgram(string dll, string folder, IDictionary<string, string> env, params string[] args) {
+		internal static Process StartProgram(string dll, string folder, IDictionary<string, string> env, params string[] args) {
 			ProcessStartInfo start = new ProcessStartInfo("dotnet") { WorkingDirectory = folder, RedirectStandardOutput = true, RedirectStandardError = true, UseShellExecute = false };
 			start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, dll));
 			foreach (string a in args) {
@@ -68,7 +68,14 @@ namespace EASync.Tests {
 			foreach (KeyValuePair<string, string> kv in env ?? new Dictionary<string, string>()) {
 				start.Environment[kv.Key] = kv.Value;
 			}
-			using (Process p = Process.Start(start)) {
+			return Process.Start(start);
+		}
+
+		/// <summary>
+		/// Runs a program of the build beside the tests until it ends.
+		/// </summary>
+		internal static Result RunProgram(string dll, string folder, IDictionary<string, string> env, params string[] args) {
+			using (Process p = StartProgram(dll, folder, env, args)) {
 				var stdout = p.StandardOutput.ReadToEndAsync();
 				var stderr = p.StandardError.ReadToEndAsync();
 				Assert.True(p.WaitForExit(120000), dll + " " + string.Join(" ", args) + " did not end");
