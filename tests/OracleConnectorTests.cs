@@ -37,6 +37,10 @@ namespace EASync.Tests {
 			Assert.False(wrong.Connect());
 			Assert.False(wrong.IsConnected);
 			Assert.Contains("FailedAuthentication", wrong.LastError);
+
+			var malformed = new OracleConnector(new OracleConnectionSettings { Url = "https://", UserName = CrmStandIn.User, Password = CrmStandIn.Password });
+			Assert.False(malformed.Connect());
+			Assert.NotEmpty(malformed.LastError);
 		}
 
 		[Fact]
@@ -128,6 +132,8 @@ namespace EASync.Tests {
 			Assert.Equal(2, crm.Find("Contacts", new Hashtable { { "LastName", last } }, 10).Length);
 			found = crm.Find("Accounts", new Hashtable { { "OrganizationName", company.ToUpper() } }, 1);
 			Assert.Equal(new[] { account }, found.Select(crm.GetItemId));
+			crm.Create("Accounts", new Account { OrganizationName = company });
+			Assert.Single(crm.Find("Accounts", new Hashtable { { "OrganizationName", company } }, 1));
 
 			crm.RelateContactToAccount(grace, account);
 			Assert.Equal("", crm.LastError);

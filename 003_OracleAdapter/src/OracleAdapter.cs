@@ -40,11 +40,11 @@ namespace OracleAdapter
             IsConnected = false;
             LastError = "";
 
-            // bind web services
-            Bind();
-
             try
             {
+                // bind web services; a malformed service URL fails here
+                Bind();
+
                 // test the connction by doing something
                 ContactService.FindCriteria criteria = new ContactService.FindCriteria();
                 ContactService.FindControl control = new ContactService.FindControl();
@@ -467,6 +467,8 @@ namespace OracleAdapter
 				    rowCriteria[0] = r;
                     vc.group = rowCriteria;
 					criteria.filter = vc;
+                    // This caps the number of accounts the service returns.
+                    criteria.fetchSize = maxItems;
 
 					var result = accountClient.findAccount(criteria, control);
                     var itemList = new ArrayList();
