@@ -122,6 +122,25 @@ namespace EASync.Tests {
 		}
 
 		[Fact]
+		public void FailedItemSyncTellsTheMasterItStopsThenEndsAsAnAgentError() {
+			using (ClientTests.Master master = new ClientTests.Master("stop")) {
+				string output;
+				Assert.Equal(255, RunAgent(out output, "/embed:" + master.Uri, "/repoid:Exchange", "/modid:Contacts", "/itemid:x", "/dataroot:" + Path.Combine(root, "missing")));
+
+				Assert.Equal(new[] { "status:UserStops", "event:AgentErrorExit" }, master.Log().Select(r => r["kind"] + ":" + (r["state"] ?? r["type"])));
+			}
+		}
+
+		[Fact]
+		public void MissingRootIsReportedAndThePassRunsOnTheDataRoot() {
+			string output;
+			Assert.Equal(0, RunAgent(out output, "/once", "/dataroot:" + dataRoot, "/r:missing"));
+
+			Assert.Contains("Unrecognized option: /r:missing", output);
+			Assert.True(File.Exists(Path.Combine(dataRoot, "Cfg", "syncstate.json")));
+		}
+
+		[Fact]
 		public void AgentErrorReachesTheMasterAsAnEvent() {
 			using (ClientTests.Master master = new ClientTests.Master("sync")) {
 				string output;

@@ -5,6 +5,7 @@ using System.Threading;
 using System.Diagnostics;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
 
 using log4net;
 
@@ -73,13 +74,14 @@ namespace EAAgent {
 					case "-root":
 					case "--r":
 					case "--root":
-						dataroot = GlobalOptions.SharedInstance.ResolveDataPath(value);
-						if (!Directory.Exists(dataroot)) {
+						string root = GlobalOptions.SharedInstance.ResolveDataPath(value);
+						if (!Directory.Exists(root)) {
 							Console.Error.WriteLine("Error: Unrecognized option: " + arg);
 							// A root that does not exist is reported but not fatal; the loop moves
-							// on and logging stays on the default path.
+							// on and the data root and logging stay on their defaults.
 							continue;
 						}
+						dataroot = root;
 						logpath = Path.Combine(dataroot, "agent.log");
 						break;
 					case "/embed":
@@ -196,11 +198,13 @@ namespace EAAgent {
 						return -1;
 					}
 				
+					ExceptionDispatchInfo itemSyncError = null;
 					try {
 						SyncProcessor.DoItemSync(dataroot, repoid, modid, itemid, mailuser, crmuser);
 					}
 					catch (Exception ex) {
 						Program.log.Debug(ex.Message);
+						itemSyncError = ExceptionDispatchInfo.Capture(ex);
 					}
 
 					if (!string.IsNullOrEmpty(smMasterHttpUri)) {
@@ -208,6 +212,8 @@ namespace EAAgent {
 						Client.ClientStatus.State = RunningAgentState.UserStops;
 						c.SendClientStatus();
 					}
+					// A failed item sync ends as an agent error, once the master knows the agent stops.
+					itemSyncError?.Throw();
 				}
 				else {
 					// Ctrl+C and SIGTERM end the passes, so that the folder monitors are stopped.
