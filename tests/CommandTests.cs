@@ -168,6 +168,21 @@ namespace EASync.Tests {
 		}
 
 		[Fact]
+		public void ExchangeDumpWritesTwoAttachmentsOfOneNameToTwoFiles() {
+			foreach (string dir in new[] { "a", "b" }) {
+				Directory.CreateDirectory(Path.Combine(root, dir));
+				File.WriteAllText(Path.Combine(root, dir, "note.txt"), dir);
+			}
+			SyncTests.Save(Exchange(), "Contacts", "Surname", "Twice", "Attachments", Path.Combine(root, "a", "note.txt") + "," + Path.Combine(root, "b", "note.txt"));
+
+			Result dump = Run("/c:dump", "/e", "/m:Contacts", "/folder:Contacts", "/fields:Attachments", "/file:contacts.json", "/config:Cfg");
+
+			Assert.Equal(0, dump.ExitCode);
+			Assert.Equal("note.txt,note (2).txt", (string)JObject.Parse(File.ReadAllText(Path.Combine(data, "contacts.json")))["Items"].Single()["Attachments"]);
+			Assert.Equal(new[] { "a", "b" }, new[] { "note.txt", "note (2).txt" }.Select(f => File.ReadAllText(Path.Combine(data, f))));
+		}
+
+		[Fact]
 		public void ExchangeImportGivesAnItemWithoutCategoriesTheOverrideCategoryNotThoseOfTheItemBefore() {
 			File.WriteAllText(Path.Combine(data, "exchange.json"), "{\"Items\":[{\"Surname\":\"A\",\"Categories\":\"Partner,Gold\"},{\"Surname\":\"B\"}]}");
 
@@ -390,6 +405,17 @@ namespace EASync.Tests {
 			string log = File.ReadAllText(Path.Combine(data, "commandCfg.log"));
 			Assert.True(log.IndexOf("sync finished") > log.IndexOf("sync started"), log);
 			Assert.True(File.Exists(Path.Combine(data, "Cfg", "syncstate.json")));
+		}
+
+		[Fact]
+		public void ItemCommandWithoutAConnectionRunsNothingAndReturnsMinusTwo() {
+			File.WriteAllText(Path.Combine(store, "users.txt"), "svc:changed\n");
+
+			Result r = Run("/c:touch", "/e", "/m:Contacts", "/folder:Contacts", "/config:Cfg");
+
+			Assert.Equal(254, r.ExitCode);
+			Assert.Contains("Error connecting to exchange: ", r.Out);
+			Assert.Equal("", r.Error);
 		}
 
 		[Fact]

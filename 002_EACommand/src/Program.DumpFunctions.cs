@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.DirectoryServices;
 using System.DirectoryServices.AccountManagement;
 using System.IO;
+using System.Linq;
 using Microsoft.Exchange.WebServices.Data;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -170,6 +171,11 @@ namespace EACommand
         }
 
         /// <summary>
+        /// The attachment file names written by this dump.
+        /// </summary>
+        static HashSet<string> dumpedAttachmentFileNames = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+
+        /// <summary>
         /// Turns an EWS property value into the string stored in the dump. Attachments are written
         /// as files next to the dump file, and only their names go into the field.
         /// </summary>
@@ -193,13 +199,19 @@ namespace EACommand
             {
                 strValue = "";
                 AttachmentCollection attc = obj as AttachmentCollection;
-                // Every attachment is cast to FileAttachment.
-                foreach (FileAttachment attachment in attc)
+                // Only file attachments are written; an attached item has no file content.
+                foreach (FileAttachment attachment in attc.OfType<FileAttachment>())
                 {
                     attachment.Load();
 
                     // Write the content of the attachment to a file on disk.
                     string attachmentFileName = Path.GetFileName(attachment.Name);
+                    // A name that an earlier attachment of this dump took gets a number, so that
+                    // no file is overwritten.
+                    for (int n = 2; !dumpedAttachmentFileNames.Add(attachmentFileName); n++)
+                    {
+                        attachmentFileName = Path.GetFileNameWithoutExtension(attachment.Name) + " (" + n + ")" + Path.GetExtension(attachment.Name);
+                    }
                     // The folder of the dump file is used, so ReadItemsFromJson can find the files
                     // again relative to the JSON.
                     string fpath = Path.Combine(Path.GetDirectoryName(ioFileName), attachmentFileName);

@@ -274,6 +274,7 @@ namespace EACommand
                 // read
                 journal.AttachRead();
                 journal.ReadNew(ProcessJournalEntry);
+                journal.Close();
 
                 undoFileSW.Close();
 

@@ -142,8 +142,11 @@ namespace EACommand
                     adPrincipalContext = new PrincipalContext(ContextType.Domain, adServer, adUser, adPassword ?? "");
                 }
 
+                // The context and the group are disposed when the try block ends, also on an error.
+                using PrincipalContext usedPrincipalContext = adPrincipalContext;
+
                 // search the group
-                GroupPrincipal adGroupPrincipal = new GroupPrincipal(adPrincipalContext);
+                using GroupPrincipal adGroupPrincipal = new GroupPrincipal(adPrincipalContext);
                 adGroupPrincipal.Name = adGroup;
 
                 // read all users

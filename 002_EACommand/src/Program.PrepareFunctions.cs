@@ -40,12 +40,18 @@ namespace EACommand
                 syncSettings.CrmConnectionSettings, userName, true);
             // isConnected is set before the null check.
             isConnected = (adapter != null);
+            if (isConnected)
+            {
+                // Stops the adapter from keeping track of sync items for changes made by this tool.
+                adapter.AdapterOptions.Add("DontUseModSyncItems", "y");
 
-            // Stops the adapter from keeping track of sync items for changes made by this tool.
-            adapter.AdapterOptions.Add("DontUseModSyncItems", "y");
-
-            // use override options
-            adapter.AdapterOptions.ApplyOverrideOptionValues(overrideOptionValues);
+                // use override options
+                adapter.AdapterOptions.ApplyOverrideOptionValues(overrideOptionValues);
+            }
+            else
+            {
+                Console.WriteLine("Error connecting to CRM as " + userName);
+            }
         }
 
         // connect to Exchange and setup adapter

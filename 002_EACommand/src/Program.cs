@@ -577,36 +577,40 @@ namespace EACommand
                     AttachCrm();
                 }
 
-                switch (command)
+                // Without a connection no command runs; the error is written already.
+                if (isConnected)
                 {
-                    case "dump":
-                        {
-                            DumpItems();
-                        }
-                        break;
-                    case "delete":
-                        {
-                            DeleteItems();
-                        }
-                        break;
-                    case "import":
-                        {
-                            ImportItems();
-                        }
-                        break;
-                    case "deletefolders":
-                        {
-                            DeleteExchangeFolders();
-                        }
-                        break;
-                    case "touch":
-                        {
-                            TouchItems();
-                        }
-                        break;
-                    default:
-                        Console.WriteLine("error: unknown command: " + command);
-                        break;
+                    switch (command)
+                    {
+                        case "dump":
+                            {
+                                DumpItems();
+                            }
+                            break;
+                        case "delete":
+                            {
+                                DeleteItems();
+                            }
+                            break;
+                        case "import":
+                            {
+                                ImportItems();
+                            }
+                            break;
+                        case "deletefolders":
+                            {
+                                DeleteExchangeFolders();
+                            }
+                            break;
+                        case "touch":
+                            {
+                                TouchItems();
+                            }
+                            break;
+                        default:
+                            Console.Error.WriteLine("error: unknown command: " + command);
+                            return 1;
+                    }
                 }
 
 
@@ -618,8 +622,7 @@ namespace EACommand
                 return -1;
             }
 
-            // A command that ran without an exception still returns -2 when no connection was
-            // made.
+            // No command runs without a connection, and -2 is returned then.
             return isConnected ? 0 : -2;
         }
     }

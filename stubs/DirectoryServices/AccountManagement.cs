@@ -13,7 +13,7 @@ namespace System.DirectoryServices.AccountManagement {
 	/// The directory is the LDIF file named by the server; with no server, the file named by
 	/// DIRECTORY_STANDIN_FILE, else directory.ldif in the current folder.
 	/// </summary>
-	public class PrincipalContext {
+	public class PrincipalContext : IDisposable {
 		internal readonly List<LdifEntry> Entries;
 
 		public PrincipalContext(ContextType contextType) : this(contextType, null) {
@@ -35,9 +35,12 @@ namespace System.DirectoryServices.AccountManagement {
 				throw new AuthenticationException("The user name or password is incorrect.");
 			}
 		}
+
+		public void Dispose() {
+		}
 	}
 
-	public abstract class Principal {
+	public abstract class Principal : IDisposable {
 		internal PrincipalContext context;
 		internal LdifEntry entry;
 
@@ -45,6 +48,9 @@ namespace System.DirectoryServices.AccountManagement {
 
 		public object GetUnderlyingObject() {
 			return new DirectoryEntry(entry);
+		}
+
+		public void Dispose() {
 		}
 
 		internal static Principal For(PrincipalContext context, LdifEntry entry) {
