@@ -38,7 +38,8 @@ namespace EASync.Tests {
 			Assert.False(wrong.IsConnected);
 			Assert.Contains("FailedAuthentication", wrong.LastError);
 
-			var malformed = new OracleConnector(new OracleConnectionSettings { Url = "https://", UserName = CrmStandIn.User, Password = CrmStandIn.Password });
+			var malformed = new OracleConnector(CrmStandIn.Shared.Settings());
+			malformed.Settings.Url = "https://";
 			Assert.False(malformed.Connect());
 			Assert.NotEmpty(malformed.LastError);
 		}
